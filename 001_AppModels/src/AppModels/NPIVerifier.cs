@@ -95,6 +95,30 @@ namespace AppModels
         public object TaxonomyGroup { get; set; }
     }
 
+    public class Address
+    {
+        [JsonProperty("AddressPurpose")]
+        public string AddressPurpose { get; set; }
+
+        [JsonProperty("Address1")]
+        public string Address1 { get; set; }
+
+        [JsonProperty("Address2")]
+        public string Address2 { get; set; }
+
+        [JsonProperty("City")]
+        public string City { get; set; }
+
+        [JsonProperty("State")]
+        public string State { get; set; }
+
+        [JsonProperty("PostalCode")]
+        public string PostalCode { get; set; }
+
+        [JsonProperty("TelephoneNumber")]
+        public string TelephoneNumber { get; set; }
+    }
+
     public static class Serialize
     {
         public static string ToJson(this NPIVerifier self) => JsonConvert.SerializeObject(self, Converter.Settings);
@@ -115,5 +139,30 @@ namespace AppModels
                 new IsoDateTimeConverter { DateTimeStyles = DateTimeStyles.AssumeUniversal }
             }
         };
+    }
+
+    /// <summary>
+    /// A long that travels as a JSON string: reads "123" as 123 and writes it back as "123". Text
+    /// that is not a number fails the read.
+    /// </summary>
+    internal class ParseStringConverter : JsonConverter
+    {
+        public override bool CanConvert(Type t) => t == typeof(long) || t == typeof(long?);
+
+        public override object ReadJson(JsonReader reader, Type t, object existingValue, JsonSerializer serializer)
+        {
+            if (reader.TokenType == JsonToken.Null) return null;
+            var value = serializer.Deserialize<string>(reader);
+            if (long.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out long l))
+            {
+                return l;
+            }
+            throw new JsonSerializationException($"Cannot read \"{value}\" as a long");
+        }
+
+        public override void WriteJson(JsonWriter writer, object untypedValue, JsonSerializer serializer)
+        {
+            serializer.Serialize(writer, ((long)untypedValue).ToString(CultureInfo.InvariantCulture));
+        }
     }
 }

@@ -19,6 +19,12 @@ namespace AppModels
     }
 
 
+    public class From
+    {
+        [JsonProperty("phoneNumber")]
+        public string PhoneNumber { get; set; }
+    }
+
     public class ThirdPartyApps
     {
         public string AppKey { get; set; }

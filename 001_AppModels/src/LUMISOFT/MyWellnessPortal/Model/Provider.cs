@@ -222,6 +222,16 @@ namespace LUMISOFT.MyWellnessPortal.Model
         public virtual PracticeLocation[] PracticeLocations { get; set; }
         public virtual PracticeType PracticeType { get; set; }
     }
+    public class PracticeLocation
+    {
+        public long PracticeLocationID { get; set; }
+        public long? PracticeID { get; set; }
+        public string AddressLine1 { get; set; }
+        public string AddressLine2 { get; set; }
+        public string City { get; set; }
+        public string State { get; set; }
+        public string Zip { get; set; }
+    }
     public class ProviderCompleteDetails
     {
         public Provider Provider { get; set; }
