@@ -8,6 +8,7 @@ using LUMISOFT.MyWellnessPortal.Model;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Prisalin.WellnessPortal.MyModels;
+using Prisalin.WellnessPortal.MyModels.Rpm;
 using Xunit;
 
 namespace AppModels.Tests
@@ -79,11 +80,56 @@ namespace AppModels.Tests
         }
 
         [Fact]
+        public void PlaceDetailsResponseReadsTheOnePlace()
+        {
+            var details = JsonConvert.DeserializeObject<NearestLocationPoint>("""
+                {"status":"OK","result":{"name":"Main St Pharmacy","formatted_phone_number":"(518) 555-0100",
+                  "website":"https://example.org","opening_hours":{"open_now":false}}}
+                """);
+
+            Assert.Equal(("Main St Pharmacy", "(518) 555-0100", "https://example.org"), (details.NearPlace.Name, details.NearPlace.FormattedPhoneNumber, details.NearPlace.Website));
+            Assert.False(details.NearPlace.OpeningHours.OpenNow);
+        }
+
+        [Fact]
+        public void RpmSchedulesReadAndWriteUnderTheirKeys()
+        {
+            const string json = """
+                [{"patientID":5,"trackerName":"Blood Pressure","time":"08:30:00","frequencyID":1,"durationID":2,"duration":"30 days","frequency":"Daily","trackerID":3,"typeID":4},
+                 {"patientID":5,"trackerName":"Glucose","time":"20:00:00","frequencyID":2,"durationID":1,"duration":"7 days","frequency":"Weekly","trackerID":6,"typeID":7}]
+                """;
+
+            var schedules = Welcome.FromJson(json);
+
+            Assert.Equal(2, schedules.Length);
+            Assert.Equal((5L, "Blood Pressure", new TimeSpan(8, 30, 0), 1L, 2L, 3L, 4L),
+                (schedules[0].PatientId, schedules[0].TrackerName, schedules[0].Time, schedules[0].FrequencyId, schedules[0].DurationId, schedules[0].TrackerId, schedules[0].TypeId));
+            Assert.Equal(("Weekly", "7 days"), (schedules[1].Frequency, schedules[1].Duration));
+            Assert.True(JToken.DeepEquals(JArray.Parse(json), JArray.Parse(schedules.ToJson())));
+        }
+
+        [Fact]
+        public void PredictiveListsReadTextRegionsAndPregnancies()
+        {
+            var root = JsonConvert.DeserializeObject<PredictiveRootObject>("""
+                {"predictive":{"updated_date":"2026-01-02","predictive_text":["fever","flu"]},
+                 "regions":{"travel_history":{"region":[{"region_id":"1","region_name":"Africa"},{"region_id":"2","region_name":"Asia"}]}},
+                 "pregnencies":{"pregnancies":{"pregnancy":[{"pregnancy_id":"1","pregnancy_name":"Yes"},{"pregnancy_id":"2","pregnancy_name":"No"}]}}}
+                """);
+
+            Assert.Equal(new[] { "fever", "flu" }, root.predictive.predictive_text);
+            Assert.Equal(new[] { "Africa", "Asia" }, root.regions.travel_history.region.Select(r => r.region_name));
+            Assert.Equal(new[] { "Yes", "No" }, root.pregnencies.pregnancies.pregnancy.Select(p => p.pregnancy_name));
+            var query = JsonConvert.DeserializeObject<QueryResultDetails>("""{"age_group":"adult","region":"Asia","query_entered":"flu","total_results_returned":"12"}""");
+            Assert.Equal(("adult", "flu", "12"), (query.age_group, query.query_entered, query.total_results_returned));
+        }
+
+        [Fact]
         public void ProviderProfileReadsItsListsProfileJsonAndPractices()
         {
             var profileJson = JsonConvert.SerializeObject(JObject.Parse("""
                 {"ProfessionalStatement":"Hi",
-                 "Education":[{"institutionName":"State U","yearGraduated":2005,"degree":"MD"}],
+                 "Education":[{"institutionName":"State U","yearGraduated":2005,"degree":"MD"},{"institutionName":"City College","yearGraduated":null,"degree":null}],
                  "BoardCertification":[{"institutionName":"ABIM","$$hashKey":"b1"}],
                  "HospitalsAffiliations":[{"hospitalName":"General","$$hashKey":"h1"}]}
                 """));
@@ -103,8 +149,8 @@ namespace AppModels.Tests
             Assert.Equal("Heart", provider.ProviderDepartments.Single().Department);
 
             var detail = JsonConvert.DeserializeObject<ProviderEducationDetail>(provider.ProviderProfile.ProfileJSON);
-            var education = detail.Education.Single();
-            Assert.Equal(("State U", 2005L, "MD"), (education.InstitutionName, education.YearGraduated, education.Degree));
+            Assert.Equal(("State U", 2005L, "MD"), (detail.Education[0].InstitutionName, detail.Education[0].YearGraduated, detail.Education[0].Degree));
+            Assert.Equal(("City College", null), (detail.Education[1].InstitutionName, detail.Education[1].YearGraduated));
             Assert.Equal("b1", detail.BoardCertification.Single().HashKey);
             Assert.Equal(("General", "h1"), (detail.HospitalsAffiliations.Single().HospitalName, detail.HospitalsAffiliations.Single().HashKey));
 

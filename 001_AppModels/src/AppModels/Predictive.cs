@@ -54,8 +54,7 @@ namespace AppModels
     }
 
 			/// <summary>
-			/// Has no members, so content under "regions" is read and dropped; the travel_history
-			/// shape is in Regions2.
+			/// Has no members; "regions" binds to Regions2, which holds the travel_history shape.
 			/// </summary>
 			[Preserve(AllMembers = true)]
     public   class Regions
@@ -87,7 +86,7 @@ namespace AppModels
     public   class PredictiveRootObject
     {
         public Predictive predictive { get; set; }
-        public Regions regions { get; set; }
+        public Regions2 regions { get; set; }
         public Pregnencies pregnencies { get; set; }
     }
 }

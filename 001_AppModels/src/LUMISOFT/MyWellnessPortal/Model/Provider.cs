@@ -145,11 +145,10 @@ namespace LUMISOFT.MyWellnessPortal.Model
         public string InstitutionName { get; set; }
 
         /// <summary>
-        /// YearGraduated is a non-nullable long, so a JSON null here cannot be stored in it during
-        /// deserialization; Include only affects writing nulls, which a long never has.
+        /// YearGraduated is a nullable long, so a JSON null reads as null and Include writes it back.
         /// </summary>
         [Newtonsoft.Json.JsonProperty("yearGraduated", NullValueHandling = Newtonsoft.Json.NullValueHandling.Include)]
-        public long YearGraduated { get; set; }
+        public long? YearGraduated { get; set; }
 
         [Newtonsoft.Json.JsonProperty("degree", NullValueHandling = Newtonsoft.Json.NullValueHandling.Include)]
         public string Degree { get; set; }

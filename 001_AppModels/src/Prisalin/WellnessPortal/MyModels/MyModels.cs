@@ -110,13 +110,13 @@ namespace Prisalin.WellnessPortal.MyModels
     {
         /// <summary>
         /// The places service returns a list under "results" for searches and a single object under
-        /// "result" for details; NearPlace is a list, so a details response will not bind to it.
+        /// "result" for details, which binds to NearPlace.
         /// </summary>
         [Newtonsoft.Json.JsonProperty("results")]
         public List<NearestPoint> Result { get; set; }
 
         [Newtonsoft.Json.JsonProperty("result")]
-        public List<NearestPoint> NearPlace { get; set; }
+        public NearestPoint NearPlace { get; set; }
 
         [Newtonsoft.Json.JsonProperty("status")]
         public string Status { get; set; }
@@ -639,12 +639,12 @@ namespace Prisalin.WellnessPortal.MyModels.Rpm
 
     public class Welcome
     {
-        public static Welcome[] FromJson(string json) => Newtonsoft.Json.JsonConvert.DeserializeObject<Welcome[]>(json, Prisalin.WellnessPortal.MyModels.Rpm.Converter.Settings);
+        public static RPMSchedule[] FromJson(string json) => Newtonsoft.Json.JsonConvert.DeserializeObject<RPMSchedule[]>(json, Prisalin.WellnessPortal.MyModels.Rpm.Converter.Settings);
     }
 
     public static class Serialize
     {
-        public static string ToJson(this Welcome[] self) => Newtonsoft.Json.JsonConvert.SerializeObject(self, Prisalin.WellnessPortal.MyModels.Rpm.Converter.Settings);
+        public static string ToJson(this RPMSchedule[] self) => Newtonsoft.Json.JsonConvert.SerializeObject(self, Prisalin.WellnessPortal.MyModels.Rpm.Converter.Settings);
     }
 
     internal static class Converter
