@@ -63,7 +63,7 @@ namespace AppModels.Tests
         public void PlacesSearchResponseReadsResults()
         {
             const string response = """
-                {"status":"OK","results":[{"name":"Main St Pharmacy","formatted_address":"1 Main St","rating":4.5,
+                {"status":"OK","results":[{"name":"Main St Pharmacy","icon":"https://example.org/i.png","formatted_address":"1 Main St","rating":4.5,
                   "geometry":{"location":{"lat":42.65,"lng":-73.75}},"photos":[{"photo_reference":"p1","width":400}],
                   "opening_hours":{"open_now":true}}]}
                 """;
