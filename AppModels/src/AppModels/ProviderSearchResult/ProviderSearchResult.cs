@@ -1,4 +1,3 @@
-using global::AppModels;
 using Newtonsoft.Json;
 
 namespace AppModels.ProviderSearchResult
